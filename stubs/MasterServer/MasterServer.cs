@@ -66,8 +66,6 @@ namespace MasterServer
 			string product = (string)request.Element(Api + "Product");
 			IEnumerable<XElement> servers = data.Elements("NWGameServer").Where((XElement s) => (string)s.Attribute("Product") == product);
 			IEnumerable<XElement> online = servers.Where((XElement s) => (bool)s.Attribute("Online"));
-			uint gameType = (uint?)request.Element(Api + "GameType") ?? 0;
-			XElement productData = data.Elements("Product").FirstOrDefault((XElement p) => (string)p.Attribute("Name") == product);
 			if (request.Name.Namespace != Api)
 			{
 				throw new InvalidOperationException("Unknown namespace " + request.Name.Namespace);
@@ -99,13 +97,19 @@ namespace MasterServer
 			}
 			case "LookupServerByGameType":
 			case "LookupServerByGameTypeClientExtension":
+			{
+				uint gameType = (uint?)request.Element(Api + "GameType") ?? 0;
 				return online.Where((XElement s) => (uint)s.Attribute("GameType") == gameType).Select(Server);
+			}
 			case "GetClientExtensionUpdate":
+			{
+				XElement productData = data.Elements("Product").FirstOrDefault((XElement p) => (string)p.Attribute("Name") == product);
 				if (productData == null || (uint)productData.Attribute("ClientExtensionVersion") <= ((uint?)request.Element(Api + "ClientExtensionVersion") ?? 0))
 				{
 					return Members(null);
 				}
 				return productData.Attributes().Where((XAttribute a) => a.Name != "Name").Select((XAttribute a) => new XElement(Nwn + a.Name.LocalName, a.Value));
+			}
 			case "IncrementStatistic":
 			{
 				string key = product + "/" + (string)request.Element(Api + "Statistic");
